@@ -104,6 +104,7 @@ namespace Duplicate_Content_Checker_Software
 
 			websiteListBox.Items.Clear();
 			linksPanel.Controls.Clear();
+			globalFounds = 0;
 
 			EnableDisableCheckOnGoogle(false);
 			thread.Start(richTextBox.TextLength);
@@ -141,7 +142,7 @@ namespace Duplicate_Content_Checker_Software
 				{
 					for (int i = 0; i < threadSearch.Count; i++)
 					{
-						if (threadSearch[i].SearchStatus == ThreadSearch.Status.Ready || threadSearch[i].SearchStatus == ThreadSearch.Status.Finished)
+						if (threadSearch[i].SearchStatus == ThreadSearch.Status.Unstarted || threadSearch[i].SearchStatus == ThreadSearch.Status.Finished)
 						{
 							if (threadSearch[i].SearchStatus == ThreadSearch.Status.Finished)
 							{
@@ -158,6 +159,9 @@ namespace Duplicate_Content_Checker_Software
 									this.Invoke(new CheckOnGoogleHighlightDelegate(CheckOnGoogleHighlight), threadSearch[i].Results, threadSearch[i].Parts, threadSearch[i].PartsIndex);
 									founds++;
 								}
+
+								// A collected slot is ready again, so its result is counted once.
+								threadSearch[i] = new ThreadSearch();
 							}
 
 							if (partsToSearch.Count == 0)
@@ -200,9 +204,9 @@ namespace Duplicate_Content_Checker_Software
 					}
 
 					bool stillSearch = false;
-					for (int i = 0; i < threadSearch.Count; i++) if (threadSearch[i].SearchStatus == ThreadSearch.Status.Searching) stillSearch = true;
-					// Leave only when no sentence remains and no slot is still searching.
-					// Otherwise late results would be dropped.
+					for (int i = 0; i < threadSearch.Count; i++) if (threadSearch[i].SearchStatus != ThreadSearch.Status.Unstarted) stillSearch = true;
+					// Leave only when no sentence remains and no slot is still searching or holds
+					// an uncollected result. Otherwise late results would be dropped.
 					if (stillSearch == false && endSearch == true)
 					{
 						break;
