@@ -461,15 +461,18 @@ namespace Duplicate_Content_Checker_Software
 
 				richTextBox.Select(0, 0);
 				// The header is inserted at the top and styled only for the saved file. It is
-				// removed again after saving, so the editor text is unchanged.
+				// removed again after saving, so the editor text is unchanged. Its length is taken
+				// from the editor, which may keep each "\r\n" as one character or as two.
+				int before = richTextBox.TextLength;
 				richTextBox.SelectedText = text;
-				richTextBox.Select(0, text.Length - 3);
+				int length = richTextBox.TextLength - before;
+				richTextBox.Select(0, length);
 				richTextBox.SelectionBackColor = Color.White;
 				richTextBox.SelectionFont = new Font(FontFamily.GenericSansSerif, 11, FontStyle.Bold);
 
 				richTextBox.SaveFile(saveFileDialog1.FileName);
 
-				richTextBox.Select(0, text.Length - 3);
+				richTextBox.Select(0, length);
 				richTextBox.SelectedText = string.Empty;
 			}
 		}
