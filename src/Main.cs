@@ -16,7 +16,7 @@ namespace Duplicate_Content_Checker_Software
 	{
 		public delegate void CheckOnGoogleHighlightDelegate(List<WebSearchResponse.ResultType> results, Parts parts, int part);
 		public delegate void CheckOnGoogleUIDelegate(int total, int processed, int found);
-		public delegate void CheckOnGoogleDoneDelegate(int processed, int found);
+		public delegate void CheckOnGoogleDoneDelegate(int processed, int found, string error);
 		public delegate object CheckOnGoogleGetSentenceDelegate(int start);
 
 		private bool cancel = false;
@@ -129,6 +129,7 @@ namespace Duplicate_Content_Checker_Software
 			Search search = new Search();
 
 			int start = 0;
+			string error = null;
 
 			try
 			{
@@ -146,6 +147,9 @@ namespace Duplicate_Content_Checker_Software
 						{
 							if (threadSearch[i].SearchStatus == ThreadSearch.Status.Finished)
 							{
+								// A failed search ends the check and is reported in its place.
+								if (threadSearch[i].Error != null) throw threadSearch[i].Error;
+
 								processed++;
 
 								// processed counts finished part searches, not sentences. In
@@ -215,13 +219,14 @@ namespace Duplicate_Content_Checker_Software
 					Thread.Sleep(50);
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
+				error = ex.Message;
 			}
 
 			// Sits outside the try, so the buttons are re-enabled even after an exception.
 			// BeginInvoke does not wait for the UI thread.
-			this.BeginInvoke(new CheckOnGoogleDoneDelegate(CheckOnGoogleDone), processed, founds);
+			this.BeginInvoke(new CheckOnGoogleDoneDelegate(CheckOnGoogleDone), processed, founds, error);
 		}
 
 		/// <summary>
@@ -261,7 +266,7 @@ namespace Duplicate_Content_Checker_Software
 
 				foreach (WebSearchResponse.ResultType result in results)
 				{
-					string clean = result.Url.Replace("http://", "").Replace("www.", "");
+					string clean = result.Url.Replace("https://", "").Replace("http://", "").Replace("www.", "");
 
 					int slashPos;
 					slashPos = clean.IndexOf("/");
@@ -402,19 +407,22 @@ namespace Duplicate_Content_Checker_Software
 			}
 		}
 
-		public void CheckOnGoogleDone(int processed, int found)
+		public void CheckOnGoogleDone(int processed, int found, string error)
 		{
 			try
 			{
 				EnableDisableCheckOnGoogle(true);
 				toolStripStatusLabel1.Text = string.Empty;
 
-				// Share of finished part searches that had hits. For example, 7 of 20 gives 35.
-				int res = (found * 100) / processed;
+				// Share of finished part searches that had hits. For example, 7 of 20 gives 35. With
+				// no part searched, nothing was found.
+				int res = processed > 0 ? (found * 100) / processed : 0;
 				if (res > 100) res = 100;
 
 				checkOnGoogleStatusLabel.Text = "Duplicate content found on web is: " + res.ToString() + "%";
 				globalPercentage = res;
+				// The share of the parts searched before a failure stays for the export.
+				if (error != null) checkOnGoogleStatusLabel.Text = "Check failed: " + error;
 			}
 			catch
 			{

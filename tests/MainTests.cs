@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
@@ -10,6 +11,7 @@ using System.Windows.Forms;
 using Duplicate_Content_Checker_Software;
 using Duplicate_Content_Checker_Software.Code;
 using Xunit;
+using Yahoo.API;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
@@ -176,6 +178,24 @@ public class MainTests : IDisposable
 		Assert.Equal(new[] { "example.com", "example.org" }, Find<ListBox>("websiteListBox").Items.Cast<object>().Select(s => s.ToString()).OrderBy(s => s));
 		int reading = FoundText.IndexOf("Reading");
 		Assert.Equal(new[] { new Point(reading, FoundText.Length - 1) }, Points("example.org"));
+
+		// A secure link is listed under its host, not under its scheme.
+		WebSearchResponse.ResultType secure = new WebSearchResponse.ResultType { Url = "https://www.example.net/page.txt" };
+		main.CheckOnGoogleHighlight(new List<WebSearchResponse.ResultType> { secure }, new Parts(new Sentence(0, 3, "The"), 1), 0);
+		Assert.Equal(new[] { new Point(0, 3) }, Points("example.net"));
+
+		// A search that fails is reported, not taken for text without duplicates.
+		string web = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "web");
+		Directory.Move(web, web + ".off");
+		try
+		{
+			Check(FoundText, "fullSemtenmcesRadioButton");
+		}
+		finally
+		{
+			Directory.Move(web + ".off", web);
+		}
+		Assert.StartsWith("Check failed: ", Find<Label>("checkOnGoogleStatusLabel").Text);
 	}
 
 	[Fact]

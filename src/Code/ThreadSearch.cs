@@ -10,7 +10,7 @@ namespace Duplicate_Content_Checker_Software.Code
     /// </summary>
     public class ThreadSearch
     {
-        #region Fields (8) 
+        #region Fields (9) 
 
         private const string AppId = "YOUR_YAHOO_APP_ID";
 
@@ -20,6 +20,7 @@ namespace Duplicate_Content_Checker_Software.Code
         private Status searchStatus = Status.Unstarted;
         private bool searchResult = false;
         private List<WebSearchResponse.ResultType> results = new List<WebSearchResponse.ResultType>();
+        private Exception error = null;
 
         public Parts Parts = null;
         public int PartsIndex = 0;
@@ -103,6 +104,14 @@ namespace Duplicate_Content_Checker_Software.Code
         {
             get { return this.results; }
         }
+
+        /// <summary>
+        /// The failure of the last search, or null when it ran
+        /// </summary>
+        public Exception Error
+        {
+            get { return this.error; }
+        }
        
         #endregion Methods 
 
@@ -110,6 +119,7 @@ namespace Duplicate_Content_Checker_Software.Code
         {
             this.searchStatus = Status.Searching;
             this.searchResult = false;
+            this.error = null;
             // A fresh list is assigned rather than cleared, so a caller still holding the list
             // from an earlier run keeps those results unchanged.
             results = new List<WebSearchResponse.ResultType>();
@@ -136,8 +146,10 @@ namespace Duplicate_Content_Checker_Software.Code
                   }
                }
             }
-            catch
+            catch (Exception ex)
             {
+               // Kept for the caller, so a failed query is not taken for one without duplicates.
+               this.error = ex;
             }
             finally
             {
