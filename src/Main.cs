@@ -259,8 +259,8 @@ namespace Duplicate_Content_Checker_Software
 		{
 			try
 			{
-				// Nothing is recorded for a sentence that has any empty part.
-				for (int i = 0; i < parts.PartsStrings.Length; i++) if (string.IsNullOrEmpty(parts.PartsStrings[i]) == true) return;
+				// Nothing is recorded for an empty part.
+				if (string.IsNullOrEmpty(parts.PartsStrings[part]) == true) return;
 
 				globalFounds += results.Count;
 
@@ -342,7 +342,8 @@ namespace Duplicate_Content_Checker_Software
 			{
 				WebSite site = websiteListBox.Items[websiteListBox.SelectedIndex] as WebSite;
 
-				linksPanel.Controls.Clear();
+				// Disposing a link removes it from the panel and frees its window handle.
+				while (linksPanel.Controls.Count > 0) linksPanel.Controls[0].Dispose();
 				int y = 0;
 
 				foreach (WebSearchResponse.ResultType result in site.Results)
