@@ -27,7 +27,7 @@ namespace Duplicate_Content_Checker_Software
 			this.exportButton = new System.Windows.Forms.Button();
 			this.splitInThreePartsRadioButton = new System.Windows.Forms.RadioButton();
 			this.splitInTwoPartsRadioButton = new System.Windows.Forms.RadioButton();
-			this.fullSemtenmcesRadioButton = new System.Windows.Forms.RadioButton();
+			this.fullSentencesRadioButton = new System.Windows.Forms.RadioButton();
 			this.checkOnGoogleStatusLabel = new System.Windows.Forms.Label();
 			this.label2 = new System.Windows.Forms.Label();
 			this.checkOnGoogleButton = new System.Windows.Forms.Button();
@@ -36,7 +36,7 @@ namespace Duplicate_Content_Checker_Software
 			this.tabPage2 = new System.Windows.Forms.TabPage();
 			this.keywordsTextBox = new System.Windows.Forms.RichTextBox();
 			this.label4 = new System.Windows.Forms.Label();
-			this.checkKeywordsStatuaLabel = new System.Windows.Forms.Label();
+			this.checkKeywordsStatusLabel = new System.Windows.Forms.Label();
 			this.label3 = new System.Windows.Forms.Label();
 			this.checkKeywordsNowButton = new System.Windows.Forms.Button();
 			this.tabPage3 = new System.Windows.Forms.TabPage();
@@ -110,7 +110,7 @@ namespace Duplicate_Content_Checker_Software
 			this.tabPage1.Controls.Add(this.exportButton);
 			this.tabPage1.Controls.Add(this.splitInThreePartsRadioButton);
 			this.tabPage1.Controls.Add(this.splitInTwoPartsRadioButton);
-			this.tabPage1.Controls.Add(this.fullSemtenmcesRadioButton);
+			this.tabPage1.Controls.Add(this.fullSentencesRadioButton);
 			this.tabPage1.Controls.Add(this.checkOnGoogleStatusLabel);
 			this.tabPage1.Controls.Add(this.label2);
 			this.tabPage1.Controls.Add(this.checkOnGoogleButton);
@@ -195,17 +195,17 @@ namespace Duplicate_Content_Checker_Software
 			this.splitInTwoPartsRadioButton.Text = "Split in two parts";
 			this.splitInTwoPartsRadioButton.UseVisualStyleBackColor = true;
 			// 
-			// fullSemtenmcesRadioButton
+			// fullSentencesRadioButton
 			// 
-			this.fullSemtenmcesRadioButton.AutoSize = true;
-			this.fullSemtenmcesRadioButton.Checked = true;
-			this.fullSemtenmcesRadioButton.Location = new System.Drawing.Point(8, 9);
-			this.fullSemtenmcesRadioButton.Name = "fullSemtenmcesRadioButton";
-			this.fullSemtenmcesRadioButton.Size = new System.Drawing.Size(93, 17);
-			this.fullSemtenmcesRadioButton.TabIndex = 3;
-			this.fullSemtenmcesRadioButton.TabStop = true;
-			this.fullSemtenmcesRadioButton.Text = "Full sentences";
-			this.fullSemtenmcesRadioButton.UseVisualStyleBackColor = true;
+			this.fullSentencesRadioButton.AutoSize = true;
+			this.fullSentencesRadioButton.Checked = true;
+			this.fullSentencesRadioButton.Location = new System.Drawing.Point(8, 9);
+			this.fullSentencesRadioButton.Name = "fullSentencesRadioButton";
+			this.fullSentencesRadioButton.Size = new System.Drawing.Size(93, 17);
+			this.fullSentencesRadioButton.TabIndex = 3;
+			this.fullSentencesRadioButton.TabStop = true;
+			this.fullSentencesRadioButton.Text = "Full sentences";
+			this.fullSentencesRadioButton.UseVisualStyleBackColor = true;
 			// 
 			// checkOnGoogleStatusLabel
 			// 
@@ -258,7 +258,7 @@ namespace Duplicate_Content_Checker_Software
 			this.tabPage2.BackColor = System.Drawing.Color.PowderBlue;
 			this.tabPage2.Controls.Add(this.keywordsTextBox);
 			this.tabPage2.Controls.Add(this.label4);
-			this.tabPage2.Controls.Add(this.checkKeywordsStatuaLabel);
+			this.tabPage2.Controls.Add(this.checkKeywordsStatusLabel);
 			this.tabPage2.Controls.Add(this.label3);
 			this.tabPage2.Controls.Add(this.checkKeywordsNowButton);
 			this.tabPage2.ImageIndex = 1;
@@ -287,14 +287,14 @@ namespace Duplicate_Content_Checker_Software
 			this.label4.TabIndex = 8;
 			this.label4.Text = "Keywords, one keyword per line:";
 			// 
-			// checkKeywordsStatuaLabel
+			// checkKeywordsStatusLabel
 			// 
-			this.checkKeywordsStatuaLabel.AutoSize = true;
-			this.checkKeywordsStatuaLabel.Location = new System.Drawing.Point(296, 45);
-			this.checkKeywordsStatuaLabel.Name = "checkKeywordsStatuaLabel";
-			this.checkKeywordsStatuaLabel.Size = new System.Drawing.Size(10, 13);
-			this.checkKeywordsStatuaLabel.TabIndex = 6;
-			this.checkKeywordsStatuaLabel.Text = "-";
+			this.checkKeywordsStatusLabel.AutoSize = true;
+			this.checkKeywordsStatusLabel.Location = new System.Drawing.Point(296, 45);
+			this.checkKeywordsStatusLabel.Name = "checkKeywordsStatusLabel";
+			this.checkKeywordsStatusLabel.Size = new System.Drawing.Size(10, 13);
+			this.checkKeywordsStatusLabel.TabIndex = 6;
+			this.checkKeywordsStatusLabel.Text = "-";
 			// 
 			// label3
 			// 
@@ -613,12 +613,12 @@ namespace Duplicate_Content_Checker_Software
 		private System.Windows.Forms.ProgressBar checkOnGoogleProgressBar1;
 		private System.Windows.Forms.TabPage tabPage2;
 		private System.Windows.Forms.Label label4;
-		private System.Windows.Forms.Label checkKeywordsStatuaLabel;
+		private System.Windows.Forms.Label checkKeywordsStatusLabel;
 		private System.Windows.Forms.Label label3;
 		private System.Windows.Forms.Button checkKeywordsNowButton;
 		private System.Windows.Forms.TabPage tabPage3;
 		private System.Windows.Forms.RichTextBox richTextBox;
-		private System.Windows.Forms.RadioButton fullSemtenmcesRadioButton;
+		private System.Windows.Forms.RadioButton fullSentencesRadioButton;
 		private System.Windows.Forms.RadioButton splitInThreePartsRadioButton;
 		private System.Windows.Forms.RadioButton splitInTwoPartsRadioButton;
 		private System.Windows.Forms.Button replaceButton;

@@ -437,7 +437,7 @@ namespace Duplicate_Content_Checker_Software
 				// Cancel is enabled only while a check runs; the other controls are enabled only
 				// when idle.
 				cancelCheckOnGoogleButton.Enabled = !ed;
-				exportButton.Enabled = checkOnGoogleButton.Enabled = fullSemtenmcesRadioButton.Enabled = splitInTwoPartsRadioButton.Enabled = splitInThreePartsRadioButton.Enabled = ed;
+				exportButton.Enabled = checkOnGoogleButton.Enabled = fullSentencesRadioButton.Enabled = splitInTwoPartsRadioButton.Enabled = splitInThreePartsRadioButton.Enabled = ed;
 				this.ActiveControl = richTextBox;
 				websiteListBox.Enabled = linksPanel.Enabled = ed;
 				richTextBox.Focus();
@@ -520,7 +520,7 @@ namespace Duplicate_Content_Checker_Software
 				}
 			}
 
-			checkKeywordsStatuaLabel.Text = founds.ToString() + " keyword(s) missing";
+			checkKeywordsStatusLabel.Text = founds.ToString() + " keyword(s) missing";
 
 			richTextBox.Enabled = tabControl1.Enabled = true;
 

@@ -155,7 +155,7 @@ public class MainTests : IDisposable
 
 		Click("checkKeywordsNowButton");
 
-		Assert.Equal("1 keyword(s) missing", Find<Label>("checkKeywordsStatuaLabel").Text);
+		Assert.Equal("1 keyword(s) missing", Find<Label>("checkKeywordsStatusLabel").Text);
 	}
 
 	[Fact]
@@ -172,7 +172,7 @@ public class MainTests : IDisposable
 	[Fact]
 	public void CheckWithFullSentencesFindsSentencesAndListsSites()
 	{
-		Check(FoundText, "fullSemtenmcesRadioButton");
+		Check(FoundText, "fullSentencesRadioButton");
 
 		Assert.Equal("Duplicate content found on web is: 66%", Find<Label>("checkOnGoogleStatusLabel").Text);
 		Assert.Equal(new[] { "example.com", "example.org" }, Find<ListBox>("websiteListBox").Items.Cast<object>().Select(s => s.ToString()).OrderBy(s => s));
@@ -189,7 +189,7 @@ public class MainTests : IDisposable
 		Directory.Move(web, web + ".off");
 		try
 		{
-			Check(FoundText, "fullSemtenmcesRadioButton");
+			Check(FoundText, "fullSentencesRadioButton");
 		}
 		finally
 		{
@@ -212,8 +212,8 @@ public class MainTests : IDisposable
 	public void SelectingASiteListsItsLinksAndShare()
 	{
 		// Checked twice: a second check must not halve the shares of the first.
-		Check(FoundText, "fullSemtenmcesRadioButton");
-		Check(FoundText, "fullSemtenmcesRadioButton");
+		Check(FoundText, "fullSentencesRadioButton");
+		Check(FoundText, "fullSentencesRadioButton");
 		ListBox sites = Find<ListBox>("websiteListBox");
 
 		sites.SelectedIndex = sites.Items.Cast<object>().Select(s => s.ToString()).ToList().IndexOf("example.com");
@@ -241,7 +241,7 @@ public class MainTests : IDisposable
 	[Fact]
 	public void TrialStopsAfterFiftyPartSearches()
 	{
-		Check(string.Concat(Enumerable.Repeat("The quick brown fox jumps over the lazy dog. ", 80)), "fullSemtenmcesRadioButton");
+		Check(string.Concat(Enumerable.Repeat("The quick brown fox jumps over the lazy dog. ", 80)), "fullSentencesRadioButton");
 
 		// Each found sentence stands on two pages of the site; the slots still running when the
 		// limit is reached may finish too.
