@@ -430,16 +430,16 @@ namespace Duplicate_Content_Checker_Software
 			}
 		}
 
-		private void EnableDisableCheckOnGoogle(bool ed)
+		private void EnableDisableCheckOnGoogle(bool enabled)
 		{
 			try
 			{
 				// Cancel is enabled only while a check runs; the other controls are enabled only
 				// when idle.
-				cancelCheckOnGoogleButton.Enabled = !ed;
-				exportButton.Enabled = checkOnGoogleButton.Enabled = fullSentencesRadioButton.Enabled = splitInTwoPartsRadioButton.Enabled = splitInThreePartsRadioButton.Enabled = ed;
+				cancelCheckOnGoogleButton.Enabled = !enabled;
+				exportButton.Enabled = checkOnGoogleButton.Enabled = fullSentencesRadioButton.Enabled = splitInTwoPartsRadioButton.Enabled = splitInThreePartsRadioButton.Enabled = enabled;
 				this.ActiveControl = richTextBox;
-				websiteListBox.Enabled = linksPanel.Enabled = ed;
+				websiteListBox.Enabled = linksPanel.Enabled = enabled;
 				richTextBox.Focus();
 			}
 			catch
@@ -497,7 +497,7 @@ namespace Duplicate_Content_Checker_Software
 
 			richTextBox.Enabled = tabControl1.Enabled = false;
 
-			int founds = 0;
+			int missing = 0;
 			string[] lines = keywordsTextBox.Lines;
 
 			for (int i = 0; i < lines.Length; i++)
@@ -516,11 +516,11 @@ namespace Duplicate_Content_Checker_Software
 
 					globalKeywordsMissing.Add(lines[i]);
 
-					founds++;
+					missing++;
 				}
 			}
 
-			checkKeywordsStatusLabel.Text = founds.ToString() + " keyword(s) missing";
+			checkKeywordsStatusLabel.Text = missing.ToString() + " keyword(s) missing";
 
 			richTextBox.Enabled = tabControl1.Enabled = true;
 
@@ -591,8 +591,8 @@ namespace Duplicate_Content_Checker_Software
 
 			try
 			{
-				WebClient stream = new WebClient();
-				string html = stream.DownloadString("http://thesaurus.reference.com/browse/" + selectAWordTextBox.Text);
+				WebClient client = new WebClient();
+				string html = client.DownloadString("http://thesaurus.reference.com/browse/" + selectAWordTextBox.Text);
 
 				int start = -1;
 
