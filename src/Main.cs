@@ -126,8 +126,6 @@ namespace Duplicate_Content_Checker_Software
 			int processed = 0;
 			int totalLength = (int)totalLengthObject;
 
-			Search search = new Search();
-
 			int start = 0;
 			string error = null;
 
@@ -268,8 +266,7 @@ namespace Duplicate_Content_Checker_Software
 				{
 					string clean = result.Url.Replace("https://", "").Replace("http://", "").Replace("www.", "");
 
-					int slashPos;
-					slashPos = clean.IndexOf("/");
+					int slashPos = clean.IndexOf("/");
 					if (slashPos >= 0)
 					{
 						string website = clean.Substring(0, slashPos);

@@ -127,7 +127,7 @@ namespace Duplicate_Content_Checker_Software.Code
             {
                // real search using yahoo interface
                WebSearchResponse.ResultSet yResult = yahoo.WebSearch(AppId,
-                    stringToSearch, "phrase", (short)10, 1, "all",
+                    stringToSearch, "phrase", 10, 1, "all",
                     true, true, "en");
 
                // The service may return no result set or an empty one; both leave the result
